@@ -57,6 +57,7 @@ public class GameControllerWorlds : MonoBehaviour
 			yield return null; 
 		}
 		Variables.worldsOn = true;
+		SumStarsInWorld ();
 		// The star counts are shown against fixed totals of 45 and 50 in this text, not against a
 		// computed maximum.
 		starsInWorlds.worldOneStars.text = GeneralSettings.starsInWorld[0]+ "/45";  

@@ -1,0 +1,17 @@
+namespace Enums
+{
+	public enum WorldLevels
+	{
+		NULL,
+		LEVEL_1,
+		LEVEL_2,
+		LEVEL_3,
+		LEVEL_4,
+		LEVEL_5,
+		LEVEL_2_TA,
+		LEVEL_3_TA,
+		LEVEL_4_TA,
+		LEVEL_5_TA,
+		LEVEL_10_TA
+	}
+}
