@@ -10,7 +10,7 @@ public static class LevelScene
 	// How many hidden objects each LevelNGameX fills, levels 1 to 10
 	public static readonly int[] hiddenObjectCounts = { 44, 47, 42, 47, 45, 45, 44, 47, 47, 45 };
 
-	public static GameControllerBaseClass Build (int level)
+	public static LevelXGameXBaseClass Build (int level)
 	{
 		var game = typeof (GameControllerBaseClass).Assembly;
 		var hiddenObjects = new GameObject[hiddenObjectCounts[level - 1]];
@@ -29,6 +29,6 @@ public static class LevelScene
 		var levelScript = (LevelXGameXBaseClass)levelObject.AddComponent (game.GetType ("Level" + level + "GameX"));
 		levelScript.gameController = gameController;
 		levelObject.SendMessage ("Start");
-		return gameController;
+		return levelScript;
 	}
 }

@@ -11,7 +11,7 @@ public static class Program
 	{
 		if (args.Length == 3 && args[0] == "level")
 		{
-			var gameController = LevelScene.Build (int.Parse (args[1]));
+			var gameController = LevelScene.Build (int.Parse (args[1])).gameController;
 			// EnableCollider is public for the scene's event, which calls it once per unlock
 			for (int i = 0; i < int.Parse (args[2]); i++)
 				gameController.EnableCollider ();

@@ -5,7 +5,7 @@ public class Level10GameX : LevelXGameXBaseClass {
 	protected override void Start () 
 	{
 		// Sets the level enum values this scene reports to the base class.
-		level = Enums.WorldLevels.LEVEL_5_TA;
+		level = Enums.WorldLevels.LEVEL_10;
 		levelTA = Enums.WorldLevels.LEVEL_10_TA;
 
 		// Each index must match the scene order of hiddenObjectsInThisGame. Reordering objects in

@@ -11,8 +11,8 @@ public class Level6GameX : LevelXGameXBaseClass {
   /// assignments.
   /// </summary>
   protected override void Start() {
-    level = WorldLevels.LEVEL_1;
-    levelTA = WorldLevels.LEVEL_2;
+    level = WorldLevels.LEVEL_6;
+    levelTA = WorldLevels.LEVEL_6_TA;
 
     // Each slot index follows the order of hiddenObjectsInThisGame. Reordering the objects there
     // moves the words onto the wrong objects. Each entry needs a HiddenObject component: without

@@ -12,8 +12,8 @@ public class Level7GameX : LevelXGameXBaseClass {
   /// at the end.
   /// </summary>
   protected override void Start() {
-    level = WorldLevels.LEVEL_2_TA;
-    levelTA = WorldLevels.LEVEL_3;
+    level = WorldLevels.LEVEL_7;
+    levelTA = WorldLevels.LEVEL_7_TA;
 
     // Slot numbers map one to one onto the order of hiddenObjectsInThisGame. Every entry needs a
     // HiddenObject component, or GetComponent returns null and the assignment throws.

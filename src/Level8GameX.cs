@@ -11,8 +11,8 @@ public class Level8GameX : LevelXGameXBaseClass {
   /// above it having run first.
   /// </summary>
   protected override void Start() {
-    level = WorldLevels.LEVEL_3_TA;
-    levelTA = WorldLevels.LEVEL_4;
+    level = WorldLevels.LEVEL_8;
+    levelTA = WorldLevels.LEVEL_8_TA;
 
     // The index matches the position in hiddenObjectsInThisGame. If that list's order changes, the
     // words attach to the wrong objects without any error. A missing HiddenObject component makes

@@ -1,13 +1,12 @@
 /// <summary>
-/// Per-scene setup for one hidden-object stage: it fixes which stage this is and which stage it
-/// unlocks, gives each hidden item its display word, then defers to the shared base setup.
+/// Per-scene setup for one hidden-object stage: it fixes which stage this is and its time-attack
+/// stage, gives each hidden item its display word, then defers to the shared base setup.
 /// </summary>
 public class Level9GameX : LevelXGameXBaseClass {
     protected override void Start () {
-        // The stage recorded for this scene and, below, the stage it unlocks; the enum names stand
-        // as they are and need not match the class name.
-        level = Enums.WorldLevels.LEVEL_4_TA;
-        levelTA = Enums.WorldLevels.LEVEL_5;
+        // The stage recorded for this scene and, below, its time-attack stage.
+        level = Enums.WorldLevels.LEVEL_9;
+        levelTA = Enums.WorldLevels.LEVEL_9_TA;
 
         // The array index is the only link between a scene object and its word, so the order of
         // hiddenObjectsInThisGame must match the order of these lines. Reordering objects in the

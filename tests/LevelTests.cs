@@ -9,9 +9,13 @@ public class LevelTests
 	[Theory]
 	[InlineData (1)] [InlineData (2)] [InlineData (3)] [InlineData (4)] [InlineData (5)]
 	[InlineData (6)] [InlineData (7)] [InlineData (8)] [InlineData (9)] [InlineData (10)]
-	public void StartGivesEachSlotAWordAndQueuesTheWordsInSlotOrder (int level)
+	public void StartReportsTheSceneLevelGivesEachSlotAWordAndQueuesTheWordsInSlotOrder (int level)
 	{
-		var gameController = LevelScene.Build (level);
+		var levelScript = LevelScene.Build (level);
+		var gameController = levelScript.gameController;
+
+		Assert.Equal ("LEVEL_" + level, levelScript.level.ToString ());
+		Assert.Equal (level == 1 ? "NULL" : "LEVEL_" + level + "_TA", levelScript.levelTA.ToString ());
 
 		var hiddenObjects = gameController.hiddenObjectsInThisGame;
 		Assert.All (hiddenObjects, hiddenObject => Assert.False (string.IsNullOrEmpty (Word (hiddenObject))));
@@ -23,7 +27,7 @@ public class LevelTests
 	[InlineData (1)] [InlineData (2)] [InlineData (3)] [InlineData (4)] [InlineData (10)]
 	public void EachEnableColliderEnablesTheNextSlotAndAnEmptyQueueChangesNothing (int level)
 	{
-		var gameController = LevelScene.Build (level);
+		var gameController = LevelScene.Build (level).gameController;
 		var colliders = gameController.hiddenObjectsInThisGame.Select (hiddenObject => hiddenObject.GetComponent<Collider2D> ()).ToArray ();
 
 		for (int k = 1; k <= colliders.Length + 1; k++)
