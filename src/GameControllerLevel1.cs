@@ -24,9 +24,8 @@ public class GameControllerLevel1 : GameControllerBaseClass
         {
 
             // The front of the queue is whichever entry First() yields, and the same entry is
-            // removed below. Keys are compared through ToString(), so the key text must match a
-            // case label exactly.
-            var hiddenObject = hiddenObjectsDictionary.First().Key.ToString();
+            // removed below. The key text must match a case label exactly.
+            var hiddenObject = hiddenObjectsDictionary.First().Key;
 
             // String switch matching is exact and case-sensitive: "Men's Hat" will not match
             // "men's hat" or a different apostrophe.

@@ -20,7 +20,7 @@ public class GameControllerLevel10 : GameControllerBaseClass
 
             // This key and the one removed at the end are both taken with First(), so they are the
             // same entry as long as nothing changes the dictionary in between.
-            var hiddenObject = hiddenObjectsDictionary.First().Key.ToString();
+            var hiddenObject = hiddenObjectsDictionary.First().Key;
 
             // Case labels are matched exactly, so spelling, capitals and spaces must agree with
             // the queued names.

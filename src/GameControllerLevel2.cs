@@ -20,7 +20,7 @@ public class GameControllerLevel2 : GameControllerBaseClass
 
             // The same First() entry is used for the lookup and for the removal below, so each
             // call consumes exactly one queued name.
-            var hiddenObject = hiddenObjectsDictionary.First().Key.ToString();
+            var hiddenObject = hiddenObjectsDictionary.First().Key;
 
             // String cases compare ordinally and case-sensitively. "Light bulb" uses a lowercase b
             // and "Blue Woman's Shoe" an apostrophe, so queued names must match them character for
